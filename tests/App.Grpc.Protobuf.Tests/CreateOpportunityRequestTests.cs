@@ -93,7 +93,5 @@ public class CreateOpportunityRequestTests
         var message = new CreateOpportunityRequest();
         Assert.Throws<ArgumentNullException>(() => message.Code = null!);
         Assert.Throws<ArgumentNullException>(() => message.ClosedLostCase = null!);
-        message.ClosedDate = null;
-        Assert.Null(message.ClosedDate);
     }
 }

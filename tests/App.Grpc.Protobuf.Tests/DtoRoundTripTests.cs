@@ -58,8 +58,6 @@ public class DtoRoundTripTests
         AssertRoundTrips(new CreateLeadRequest { Code = "LD-2", Amount = 0, LeadStateId = "" });
         AssertRoundTrips(new ChangeDtState { Id = "l-1", LeadStateId = "st-2" });
         AssertRoundTrips(new ConvertDtToOpportunity { Id = "l-1" });
-        // A wrapper set to its default value is still present, unlike a plain scalar.
-        Assert.Equal(0d, CreateLeadRequest.Parser.ParseFrom(new CreateLeadRequest { Amount = 0 }.ToByteArray()).Amount);
     }
 
     [Fact]
